@@ -88,7 +88,7 @@ namespace GeneXus.Programs
             subGrid_Rows = 0;
         }
 
-        public void cleanup() { base.flushBuffer(); CloseOpenCursors(); if (base.IsMain) { context.CloseConnections(); } }
+        public void cleanup() { flushBuffer(); CloseOpenCursors(); if (IsMain) { context.CloseConnections(); } }
 
         protected void CloseOpenCursors()
         {
